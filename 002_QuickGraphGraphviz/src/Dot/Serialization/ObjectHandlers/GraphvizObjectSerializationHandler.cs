@@ -8,10 +8,9 @@ namespace QuickGraph.Graphviz.Dot.Serialization.ObjectHandlers
         protected override bool OnSerializeValue(IGraphvizObject obj, StringWriter output, IDotSerializer serializer)
         {
             var parameters = obj.GetParameters();
-            var count = parameters.Count;
             // An empty parameter set writes nothing, yet the object still counts as handled by
             // returning true.
-            if (count > 0)
+            if (parameters.Count > 0)
                 serializer.WriteObject(output, parameters);
             return true;
         }
